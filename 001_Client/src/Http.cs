@@ -5,7 +5,7 @@ using System.Text;
 
 namespace Client
 {
-	class Http
+	public class Http
 	{
 		public string GetHtml(string Url,string Code)//Method 1 by Using HttpRequest To Get Source HTML.
         {
