@@ -834,7 +834,7 @@ namespace WebMasterTool
             this.Controls.Add(this.panelWhois);
             this.Controls.Add(this.panelPing);
             this.Controls.Add(this.panelSafe);
-            this.Text = "站长工具";
+            this.Text = "WebMasterTool";
             this.Load += new System.EventHandler(this.FrmMain_Load);
             this.ResumeLayout(false);
         }
