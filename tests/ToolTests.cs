@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,6 +73,25 @@ public class ToolTests
             Assert.Equal(676, grid.Rows.Count);
             Assert.Equal("ba.cn", grid[1, 1].Value);
             Assert.Equal("zz.cn", grid[1, 675].Value);
+        }
+    }
+
+    [Fact]
+    public void RegistrationCheckFillsStatusDatesAndFreeList()
+    {
+        using (FrmMain form = new FrmMain())
+        {
+            ((UITextBox)Field(form, "uiTextBoxDomain")).UItext = "[ab][数字]";
+            ((ComboBox)Field(form, "comboBoxDomain")).Text = ".com";
+            Click(form, "uiBtnBuild_Click");
+            typeof(FrmMain).GetMethod("GridGetReg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            DataGridView grid = (DataGridView)Field(form, "dataGridView3");
+            Assert.Equal("已经注册", grid[2, 5].Value);
+            Assert.Equal("2026-08-09T10:11:12Z", grid[4, 5].Value);
+            Assert.Equal("未注册", grid[2, 0].Value);
+            Assert.Null(grid[3, 0].Value);
+            Assert.Equal(new object[] { "ab0.com", "ab2.com", "ab3.com", "ab4.com", "ab6.com", "ab7.com", "ab8.com", "ab9.com" },
+                ((ListBox)Field(form, "listBoxUrl")).Items.Cast<object>());
         }
     }
 
