@@ -1,12 +1,21 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using Client;
 using Xunit;
 
 // The tests that post to or read from the maker's servers need the stand-in (stubs/stubs.sh start).
 public class ClientTests
 {
+    private class FailingIpLookUp : IWebRequestCreate
+    {
+        public WebRequest Create(Uri uri)
+        {
+            return WebRequest.CreateHttp("http://127.0.0.1:9/");
+        }
+    }
+
     /// <summary>
     /// The posts that the stand-in server records while action runs.
     /// </summary>
@@ -56,6 +65,13 @@ public class ClientTests
         Assert.Equal(new[] {
             "helper.stats-host.example /Stat/User.php catgory=new date=" + today + " ip=127.0.0.1 province=本机",
             "helper.stats-host.example /Stat/User.php catgory=active date=" + today + " times=7 ip=127.0.0.1 province=本机" }, posts);
+
+        // From here on the IP look-up fails, for the rest of the run.
+        WebRequest.RegisterPrefix("http://helper.stats-host.example/ip/", new FailingIpLookUp());
+        posts = Posts(() => { client.StatNewUser(); client.StatActiveUser("8"); });
+        Assert.Equal(new[] {
+            "helper.stats-host.example /Stat/User.php catgory=new date=" + today + " ip= province=",
+            "helper.stats-host.example /Stat/User.php catgory=active date=" + today + " times=8 ip= province=" }, posts);
     }
 
     [Fact]

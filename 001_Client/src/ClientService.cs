@@ -21,10 +21,9 @@ namespace Client
         String StatDate=DateTime.Now.ToString("yyyy-MM-dd");
 
         /// <summary>
-        /// The path is the executable's own file name followed by a backslash, so Config.ini is
-        /// looked up beneath that name rather than beside it.
+        /// Config.ini beside the executable.
         /// </summary>
-        IniFile ini=new IniFile(Process.GetCurrentProcess().MainModule.FileName+"\\Config.ini");
+        IniFile ini=new IniFile(Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName),"Config.ini"));
         Http http=new Http();
 
         public string PostData(string posturl,string postData)
@@ -76,6 +75,13 @@ namespace Client
 				// string, so callers cannot tell an empty reply from a failed one.
 				return String.Empty;
 			}
+			finally
+			{
+				// Closes what a failure part-way left open; closing twice is harmless.
+				if (outstream != null) outstream.Close();
+				if (sr != null) sr.Close();
+				if (response != null) response.Close();
+			}
 		}
         public String GetIp()
         {
@@ -88,10 +94,10 @@ namespace Client
         	String JsonUrl="http://helper.stats-host.example/Stat/User.php";
 			String IpProvince=GetIp();
 			// Expects "ip#province"; with no '#' in the reply, or an empty reply after a failed
-			// fetch, Datas[1] throws IndexOutOfRangeException.
+			// fetch, the province is left empty.
 			String[] Datas=IpProvince.Split('#');
 			String ip=Datas[0];
-			String province=Datas[1];
+			String province=Datas.Length>1?Datas[1]:"";
 			
 			// Only the URL posts encode their values; ip and province go into the form body as
 			// received.
@@ -103,7 +109,7 @@ namespace Client
 			String IpProvince=GetIp();
 			String[] Datas=IpProvince.Split('#');
 			String ip=Datas[0];
-			String province=Datas[1];
+			String province=Datas.Length>1?Datas[1]:"";
 			
 			String StatResult=PostData(JsonUrl,"catgory=active&date="+StatDate+"&times="+times+"&ip="+ip+"&province="+province+"&key="+PostKey);
         }

@@ -14,15 +14,14 @@ namespace Client
 			
             // A null Proxy skips the system proxy settings and connects directly.
             httpReq.Proxy=null;
-            // The property already supplies the header name, so the value sent begins with the
-            // literal text "User-Agent:".
-            httpReq.UserAgent="User-Agent:Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; Trident/5.0)";
+            httpReq.UserAgent="Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; Trident/5.0)";
             httpReq.Accept="*/*";
 			httpReq.KeepAlive = true;
             httpReq.Headers.Add("Accept-Language", "zh-cn,en-us;q=0.5");
+            HttpWebResponse httpResp=null;
             try
             {
-                HttpWebResponse httpResp=(HttpWebResponse)httpReq.GetResponse();
+                httpResp=(HttpWebResponse)httpReq.GetResponse();
                 Stream myStream=httpResp.GetResponseStream();
                 // Code must be an encoding name known to Encoding.GetEncoding; an unknown name
                 // throws inside the try and so returns an empty string.
@@ -38,6 +37,11 @@ namespace Client
                 // Every failure, including HTTP error statuses that GetResponse throws on, yields
                 // an empty string.
                 return "";
+            }
+            finally
+            {
+                // Closing the response also closes its stream when reading failed.
+                if (httpResp!=null) httpResp.Close();
             }
    		}
 	}
