@@ -12,10 +12,10 @@ trap 'bash "$root/stubs/stubs.sh" stop' EXIT
 case "$1" in
 test)
     cd tests/bin/Debug/net48
-    cp "$root/stubs/Update.exe" .
     packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     status=0
-    xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -noappdomain -xml results.xml || status=$?
+    rm -f results.xml
+    xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -noappdomain -parallel none -xml results.xml || status=$?
     python3 -c "import xml.etree.ElementTree as E; a = E.parse('results.xml').getroot().find('assembly'); print('%s passed, %s failed' % (a.get('passed'), int(a.get('failed')) + int(a.get('errors'))))"
     exit $status
     ;;

@@ -58,7 +58,7 @@ namespace WebMasterTool
             {
                 MessageBox.Show("请选择需要生成的域名后缀！", "温馨提示");
             }
-            else if ((num > 3) && (num2 > 3))
+            else if ((num + num2) > 4)
             {
                 MessageBox.Show("请缩小生成范围，你选择的数据过于庞大！", "温馨提示");
             }
@@ -176,8 +176,7 @@ namespace WebMasterTool
 
         private void uiBtnStartDomain_Click(object sender, EventArgs e)
         {
-            // Rows.Count is checked only for zero, and the button stays usable, so a second click
-            // starts another thread while the first may still be running.
+            // The button is disabled until the query ends or is stopped, so only one thread runs.
             if (this.dataGridView3.Rows.Count == 0)
             {
                 MessageBox.Show("请先生成域名后再查询！", "温馨提示");
@@ -188,13 +187,14 @@ namespace WebMasterTool
                 this.RegGet = new System.Threading.Thread(new System.Threading.ThreadStart(this.GridGetReg));
                 this.RegGet.IsBackground = true;
                 this.RegGet.Start();
+                this.uiBtnStartDomain.Enabled = false;
                 this.uiBtnStopDomain.Enabled = true;
             }
         }
 
         /// <summary>
-        /// Runs on the background thread from uiBtnStartDomain_Click and writes straight to grid
-        /// cells, labels and the list box from that thread.
+        /// Runs on the background thread from uiBtnStartDomain_Click; the look-ups run on that thread
+        /// and the grid cells, labels and list box are written through Invoke on the UI thread.
         /// </summary>
         private void GridGetReg()
         {
@@ -206,23 +206,35 @@ namespace WebMasterTool
             for (int i = num2; i < this.dataGridView3.RowCount; i++)
             {
                 str = this.result.JudgeDomian(this.dataGridView3[1, num].Value.ToString());
-                this.dataGridView3[2, num].Value = str;
-                this.labelStatus.Text = "查询状态：共有总数：" + this.dataGridView3.RowCount.ToString() + " 已经执行了：" + (num + 1).ToString() + " 次查询";
+                this.Invoke(new Action(() =>
+                {
+                    this.dataGridView3[2, num].Value = str;
+                    this.labelStatus.Text = "查询状态：共有总数：" + this.dataGridView3.RowCount.ToString() + " 已经执行了：" + (num + 1).ToString() + " 次查询";
+                }));
                 // Registration and expiry dates are looked up only when the status text is exactly
                 // "已经注册"; every other result is marked green and copied to listBoxUrl.
                 if (str == "已经注册")
                 {
-                    this.dataGridView3[3, num].Value = this.result.GetRegDate(this.dataGridView3[1, num].Value.ToString());
-                    this.dataGridView3[4, num].Value = this.result.GetOutDate(this.dataGridView3[1, num].Value.ToString());
+                    string regDate = this.result.GetRegDate(this.dataGridView3[1, num].Value.ToString());
+                    string outDate = this.result.GetOutDate(this.dataGridView3[1, num].Value.ToString());
+                    this.Invoke(new Action(() =>
+                    {
+                        this.dataGridView3[3, num].Value = regDate;
+                        this.dataGridView3[4, num].Value = outDate;
+                    }));
                 }
                 else
                 {
-                    this.dataGridView3[2, num].Style.BackColor = System.Drawing.Color.Green;
-                    this.dataGridView3[2, num].Style.ForeColor = System.Drawing.Color.White;
-                    this.listBoxUrl.Items.Add(this.dataGridView3[1, num].Value.ToString());
+                    this.Invoke(new Action(() =>
+                    {
+                        this.dataGridView3[2, num].Style.BackColor = System.Drawing.Color.Green;
+                        this.dataGridView3[2, num].Style.ForeColor = System.Drawing.Color.White;
+                        this.listBoxUrl.Items.Add(this.dataGridView3[1, num].Value.ToString());
+                    }));
                 }
                 num++;
             }
+            this.Invoke(new Action(() => this.uiBtnStartDomain.Enabled = true));
         }
 
         private void uiBtnClear_Click(object sender, EventArgs e)
@@ -236,6 +248,7 @@ namespace WebMasterTool
             // start, so Abort always has a thread to stop.
             this.RegGet.Abort();
             this.labelStatus.Text = "查询状态：你已经中断查询！";
+            this.uiBtnStartDomain.Enabled = true;
         }
 
         private void uiBtnSaveLst_Click(object sender, EventArgs e)
@@ -277,39 +290,43 @@ namespace WebMasterTool
         private void uiBtnIcp_Click(object sender, EventArgs e)
         {
 
-            // The whole query, including the empty-input check, runs off the UI thread, and the
-            // labels are set from that thread.
+            // The whole query, including the empty-input check, runs off the UI thread, on the
+            // text read here; the labels are set through Invoke on the UI thread.
+            string url = uiTextBoxIcp.UItext;
             System.Threading.Thread t = new System.Threading.Thread(() => {
                 try
                 {
                     string returncode;
-                    if (uiTextBoxIcp.UItext == "" || uiTextBoxIcp.UItext == "http://")
+                    if (url == "" || url == "http://")
                     {
                         System.Windows.Forms.MessageBox.Show("请输入您要查询的网址！", "温馨提示");
                         return;
                     }
-                    returncode = result.GetIcp(uiTextBoxIcp.UItext);
+                    returncode = result.GetIcp(url);
 
-                    // "NO RESULT" is the only value that means no record; any other reply is
-                    // parsed as HTML between fixed markers.
-                    if (returncode == "NO RESULT")
+                    this.Invoke(new Action(() =>
                     {
-                        labelIcpNum.Text = "没有结果";
-                        labelSiteName.Text = "没有结果";
-                        labelAddr.Text = "没有结果";
-                        labelIcpTime.Text = "没有结果";
-                        labelUnit.Text = "没有结果";
-                        labelUnit1.Text = "没有结果";
-                    }
-                    else
-                    {
-                        labelIcpNum.Text = result.GetStr(returncode, "target=\"_blank\">", "</a>").Trim();
-                        labelSiteName.Text = result.GetStr(returncode, "<td style=\"word-break:break-all;word-wrap:break-word;\">", "</td>").Trim();
-                        labelAddr.Text = result.FormatUrl(uiTextBoxIcp.UItext).Trim(); ;
-                        labelIcpTime.Text = result.GetStr(returncode, "<div id=\"pass_time\">", "</div>").Trim();
-                        labelUnit.Text = result.GetStr(returncode, "<div id=\"unit\">", "</div>").Trim();
-                        labelUnit1.Text = result.GetStr(returncode, "<div id=\"kind\">", "</div>").Trim();
-                    }
+                        // "NO RESULT" is the only value that means no record; any other reply is
+                        // parsed as HTML between fixed markers.
+                        if (returncode == "NO RESULT")
+                        {
+                            labelIcpNum.Text = "没有结果";
+                            labelSiteName.Text = "没有结果";
+                            labelAddr.Text = "没有结果";
+                            labelIcpTime.Text = "没有结果";
+                            labelUnit.Text = "没有结果";
+                            labelUnit1.Text = "没有结果";
+                        }
+                        else
+                        {
+                            labelIcpNum.Text = result.GetStr(returncode, "target=\"_blank\">", "</a>").Trim();
+                            labelSiteName.Text = result.GetStr(returncode, "<td style=\"word-break:break-all;word-wrap:break-word;\">", "</td>").Trim();
+                            labelAddr.Text = result.FormatUrl(url).Trim(); ;
+                            labelIcpTime.Text = result.GetStr(returncode, "<div id=\"pass_time\">", "</div>").Trim();
+                            labelUnit.Text = result.GetStr(returncode, "<div id=\"unit\">", "</div>").Trim();
+                            labelUnit1.Text = result.GetStr(returncode, "<div id=\"kind\">", "</div>").Trim();
+                        }
+                    }));
                 }
                 catch (Exception)
                 {
@@ -364,18 +381,21 @@ namespace WebMasterTool
         private void uiBtnPing_Click(object sender, EventArgs e)
         {
             uiTextBoxPing.UItext = result.FormatUrl(uiTextBoxPing.UItext);
+            // The entries are read here, on the UI thread; the thread writes the result through Invoke.
+            string host = uiTextBoxPing.UItext, size = comboBoxSize.Text, time = comboBoxTime.Text, times = comboBoxTimes.Text;
             System.Threading.Thread t = new System.Threading.Thread(() => {
                 try
                 {
-                    uiTextBoxPingResult.UItext = "开始测试Ping   " + uiTextBoxPing.UItext + "  中，请稍后...";
+                    this.Invoke(new Action(() => uiTextBoxPingResult.UItext = "开始测试Ping   " + host + "  中，请稍后..."));
                     SpeedServices s = new SpeedServices();
                     // The three combo boxes must hold integers; any other text makes Convert throw
                     // and the catch shows the generic failure message.
-                    uiTextBoxPingResult.UItext = s.GetPingStr(uiTextBoxPing.UItext.Trim(), Convert.ToInt32(comboBoxSize.Text.Trim()), Convert.ToInt32(comboBoxTime.Text.Trim()), Convert.ToInt32(comboBoxTimes.Text.Trim()));
+                    string report = s.GetPingStr(host.Trim(), Convert.ToInt32(size.Trim()), Convert.ToInt32(time.Trim()), Convert.ToInt32(times.Trim()));
+                    this.Invoke(new Action(() => uiTextBoxPingResult.UItext = report));
                 }
                 catch (Exception)
                 {
-                    uiTextBoxPingResult.UItext = "Ping过程异常...";
+                    this.Invoke(new Action(() => uiTextBoxPingResult.UItext = "Ping过程异常..."));
                 }
             });
             t.Start();
@@ -399,68 +419,76 @@ namespace WebMasterTool
 
         private void uiBtnSafe_Click(object sender, EventArgs e)
         {
+            // The address is read here, on the UI thread; the labels are set through Invoke.
+            string url = uiTextBoxSafe.UItext;
             System.Threading.Thread t = new System.Threading.Thread(() => {
                 try
                 {
-                    if (uiTextBoxSafe.UItext == "" || uiTextBoxSafe.UItext == "http://")
+                    if (url == "" || url == "http://")
                     {
                         System.Windows.Forms.MessageBox.Show("请输入您要检查的网址！", "温馨提示");
                         return;
                     }
-                    // Placeholders are set first so that, if parsing fails partway, no values from
-                    // an earlier check are left showing.
-                    labelSafeScore.Text = "0";
-                    labelSaftTips.Text = "---";
-                    labelSafeQk.Text = "---";
-                    labelSafeTrojan.Text = "---";
-                    labelSafeFake.Text = "---";
-                    labelSafeCg.Text = "---";
-                    labelSafeCom.Text = "---";
-                    labelSafeGG.Text = "---";
-                    labelSafeLd.Text = "---";
-                    string s = result.GetSafe(result.FormatUrl(uiTextBoxSafe.UItext)).Trim();
-                    labelSafeScore.Text = result.GetStr(s, "{\"score\":", ",").Trim();
-                    // The message is taken in two steps: first the score object up to '}', then
-                    // the "msg" string inside it, so a msg from another section is not picked up.
-                    labelSaftTips.Text = result.GetStr(s, "{\"score\":", "}").Trim();
-                    labelSaftTips.Text = result.GetStr(labelSaftTips.Text, "msg\":\"", "\"").Trim();
-                    labelSafeQk.Text = result.GetStr(s, "webstate", "data").Trim();
-                    labelSafeQk.Text = result.GetStr(labelSafeQk.Text, "msg\":\"", "\"").Trim();
-                    labelSafeTrojan.Text = result.GetStr(s, "guama", "}").Trim();
-                    labelSafeTrojan.Text = result.GetStr(labelSafeTrojan.Text, "msg\":\"", "\"").Trim();
-                    labelSafeFake.Text = result.GetStr(s, "xujia", "}").Trim();
-                    labelSafeFake.Text = result.GetStr(labelSafeFake.Text, "msg\":\"", "\"").Trim();
-                    labelSafeCg.Text = result.GetStr(s, "cuangai", "}").Trim();
-                    labelSafeCg.Text = result.GetStr(labelSafeCg.Text, "msg\":\"", "\"").Trim();
+                    this.Invoke(new Action(() =>
+                    {
+                        // Placeholders are set first so that, if parsing fails partway, no values from
+                        // an earlier check are left showing.
+                        labelSafeScore.Text = "0";
+                        labelSaftTips.Text = "---";
+                        labelSafeQk.Text = "---";
+                        labelSafeTrojan.Text = "---";
+                        labelSafeFake.Text = "---";
+                        labelSafeCg.Text = "---";
+                        labelSafeCom.Text = "---";
+                        labelSafeGG.Text = "---";
+                        labelSafeLd.Text = "---";
+                    }));
+                    string s = result.GetSafe(result.FormatUrl(url)).Trim();
+                    this.Invoke(new Action(() =>
+                    {
+                        labelSafeScore.Text = result.GetStr(s, "{\"score\":", ",").Trim();
+                        // The message is taken in two steps: first the score object up to '}', then
+                        // the "msg" string inside it, so a msg from another section is not picked up.
+                        labelSaftTips.Text = result.GetStr(s, "{\"score\":", "}").Trim();
+                        labelSaftTips.Text = result.GetStr(labelSaftTips.Text, "msg\":\"", "\"").Trim();
+                        labelSafeQk.Text = result.GetStr(s, "webstate", "data").Trim();
+                        labelSafeQk.Text = result.GetStr(labelSafeQk.Text, "msg\":\"", "\"").Trim();
+                        labelSafeTrojan.Text = result.GetStr(s, "guama", "}").Trim();
+                        labelSafeTrojan.Text = result.GetStr(labelSafeTrojan.Text, "msg\":\"", "\"").Trim();
+                        labelSafeFake.Text = result.GetStr(s, "xujia", "}").Trim();
+                        labelSafeFake.Text = result.GetStr(labelSafeFake.Text, "msg\":\"", "\"").Trim();
+                        labelSafeCg.Text = result.GetStr(s, "cuangai", "}").Trim();
+                        labelSafeCg.Text = result.GetStr(labelSafeCg.Text, "msg\":\"", "\"").Trim();
 
-                    string tm = result.GetStr(s, "pangzhu", "}").Trim();
-                    tm = result.GetStr(tm, "msg\":\"", "\"").Trim();
-                    // Both branches set the same text, so the label does not depend on tm.
-                    if (tm == "evel")
-                    {
-                        labelSafeCom.Text = "没有旁注";
-                    }
-                    else
-                    {
-                        labelSafeCom.Text = "没有旁注";
-                    }
-                    tm = result.GetStr(s, "google", "}").Trim();
-                    tm = result.GetStr(tm, "msg\":\"", "\"").Trim();
-                    if (tm == "evel")
-                    {
-                        labelSafeGG.Text = "没有遭谷歌屏蔽";
-                    }
-                    else
-                    {
-                        labelSafeGG.Text = "没有遭谷歌屏蔽";
-                    }
-                    // The vulnerability counts are kept as raw "key:value" text, and the level
-                    // keys are replaced with Chinese labels in place.
-                    labelSafeLd.Text = result.GetStr(s, "loudong\":{", ",\"info").Trim();
-                    labelSafeLd.Text = labelSafeLd.Text.Replace("\"", "");
-                    labelSafeLd.Text = labelSafeLd.Text.Replace("high", "高危漏洞");
-                    labelSafeLd.Text = labelSafeLd.Text.Replace("mid", "严重漏洞");
-                    labelSafeLd.Text = labelSafeLd.Text.Replace("low", "警告漏洞");
+                        string tm = result.GetStr(s, "pangzhu", "}").Trim();
+                        tm = result.GetStr(tm, "msg\":\"", "\"").Trim();
+                        // Both branches set the same text, so the label does not depend on tm.
+                        if (tm == "evel")
+                        {
+                            labelSafeCom.Text = "没有旁注";
+                        }
+                        else
+                        {
+                            labelSafeCom.Text = "没有旁注";
+                        }
+                        tm = result.GetStr(s, "google", "}").Trim();
+                        tm = result.GetStr(tm, "msg\":\"", "\"").Trim();
+                        if (tm == "evel")
+                        {
+                            labelSafeGG.Text = "没有遭谷歌屏蔽";
+                        }
+                        else
+                        {
+                            labelSafeGG.Text = "没有遭谷歌屏蔽";
+                        }
+                        // The vulnerability counts are kept as raw "key:value" text, and the level
+                        // keys are replaced with Chinese labels in place.
+                        labelSafeLd.Text = result.GetStr(s, "loudong\":{", ",\"info").Trim();
+                        labelSafeLd.Text = labelSafeLd.Text.Replace("\"", "");
+                        labelSafeLd.Text = labelSafeLd.Text.Replace("high", "高危漏洞");
+                        labelSafeLd.Text = labelSafeLd.Text.Replace("mid", "严重漏洞");
+                        labelSafeLd.Text = labelSafeLd.Text.Replace("low", "警告漏洞");
+                    }));
                 }
                 catch (Exception)
                 {
@@ -478,11 +506,11 @@ namespace WebMasterTool
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
             this.panelDomain.Visible = false;
-            // panelFrameIcp is also set visible here, unlike in the other menu handlers.
-            this.panelFrameIcp.Visible = true;
+            this.panelFrameIcp.Visible = false;
             this.panelKey.Visible = false;
             this.panelWhois.Visible = false;
             this.panelPing.Visible = false;
+            this.panelSafe.Visible = false;
             this.panelTool.Visible = true;
             this.webBrowserTool.Navigate("http://www.sitehub.example/clienttool/");
         }
@@ -526,7 +554,14 @@ namespace WebMasterTool
             }));
 
             System.Threading.Thread t = new System.Threading.Thread(()=> {
-                System.Diagnostics.Process.Start("Update.exe");
+                // The updater is taken from the program's folder; without it the start goes on.
+                try
+                {
+                    System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "Update.exe"));
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
                 // The "UserStat" value is either "New" or a run count: the first start reports a
                 // new user and stores 1, and later starts report the count and store it plus one.
                 // A value that is not a number makes Convert throw on this thread.
