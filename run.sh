@@ -20,7 +20,7 @@ test)
     exit $status
     ;;
 start)
-    cd 002_WebMasterTool/bin/Debug/net48
+    cd WebMasterTool/bin/Debug/net48
     cp "$root/stubs/Update.exe" .
     if [ -n "$DISPLAY" ]; then mono WebMasterTool.exe; else xvfb-run -a mono WebMasterTool.exe; fi
     ;;
