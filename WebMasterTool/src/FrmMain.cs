@@ -10,7 +10,7 @@ namespace WebMasterTool
         private void uiMenuDomain_Click(object sender, EventArgs e)
         {
             this.panelDomain.Location = new System.Drawing.Point(165, 118);
-            this.panelDomain.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelDomain.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
@@ -45,110 +45,108 @@ namespace WebMasterTool
 
         private void uiBtnBuild_Click(object sender, EventArgs e)
         {
-            string uItext = this.uiTextBoxDomain.UItext.Trim();
-            string str2 = "字母";
-            string str3 = "数字";
-            string str4 = uItext.Replace("数字", "");
-            string str5 = uItext.Replace("字母", "");
+            string pattern = this.uiTextBoxDomain.UItext.Trim();
+            string letterMark = "字母";
+            string digitMark = "数字";
+            string withoutDigits = pattern.Replace(digitMark, "");
+            string withoutLetters = pattern.Replace(letterMark, "");
             // Each count is the characters removed divided by the marker length, so "[字母][字母]a"
             // gives 2 letter slots and 0 digit slots.
-            int num = (uItext.Length - str5.Length) / str2.Length;
-            int num2 = (uItext.Length - str4.Length) / str3.Length;
+            int letters = (pattern.Length - withoutLetters.Length) / letterMark.Length;
+            int digits = (pattern.Length - withoutDigits.Length) / digitMark.Length;
             if (this.comboBoxDomain.Text == "")
             {
                 MessageBox.Show("请选择需要生成的域名后缀！", "温馨提示");
             }
-            else if ((num + num2) > 4)
+            else if ((letters + digits) > 4)
             {
                 MessageBox.Show("请缩小生成范围，你选择的数据过于庞大！", "温馨提示");
             }
-            else if ((num > 4) || (num2 > 4))
+            else if ((letters > 4) || (digits > 4))
             {
                 MessageBox.Show("请缩小生成范围，你选择的数据过于庞大！", "温馨提示");
             }
             else
             {
-                string str6 = this.uiTextBoxDomain.UItext.Trim();
-                string str7 = this.comboBoxDomain.Text.Trim();
+                string suffix = this.comboBoxDomain.Text.Trim();
                 // Splitting on ']' leaves a trailing piece after the last marker, so the loop
                 // stops at length - 1 and any text after the final ']' is ignored.
-                string[] strArray = str6.Split(new char[] { ']' });
-                int length = strArray.Length;
-                List<string> list = new List<string>();
-                List<string> list2 = new List<string>();
-                System.Text.StringBuilder builder = new System.Text.StringBuilder();
+                string[] segments = pattern.Split(']');
+                int length = segments.Length;
+                List<string> combinations = new List<string>();
+                List<string> next = new List<string>();
                 this.dataGridView3.Rows.Clear();
                 try
                 {
-                    // Each pass expands the running list by one segment: list holds the
-                    // combinations built so far and list2 collects the next generation.
+                    // Each pass expands the combinations by one segment: combinations holds those
+                    // built so far and next collects the next generation.
                     for (int i = 0; i < (length - 1); i++)
                     {
                         // The split removed ']', so a digit marker arrives here as "[数字" with its
                         // opening bracket still on.
-                        if (strArray[i] == "[数字")
+                        if (segments[i] == _numFlag)
                         {
-                            if (list.Count == 0)
+                            if (combinations.Count == 0)
                             {
-                                for (int m = 0; m < this._Num.Length; m++)
+                                for (int j = 0; j < this._Num.Length; j++)
                                 {
-                                    list.Add(this._Num[m].ToString());
-                                    list2.Add(this._Num[m].ToString());
+                                    combinations.Add(this._Num[j].ToString());
+                                    next.Add(this._Num[j].ToString());
                                 }
                             }
                             else
                             {
-                                for (int n = 0; n < this._Num.Length; n++)
+                                for (int j = 0; j < this._Num.Length; j++)
                                 {
                                     // The outer loop runs over the new characters and the inner
                                     // one over the prefixes, so results are grouped by the last
                                     // character: with digits 0-9 after "a","b", the order is a0,
                                     // b0, a1, b1 and so on.
-                                    for (int num7 = 0; num7 < list.Count; num7++)
+                                    for (int k = 0; k < combinations.Count; k++)
                                     {
-                                        list2.Add(list[num7].ToString() + this._Num[n].ToString());
+                                        next.Add(combinations[k] + this._Num[j].ToString());
                                     }
                                 }
                             }
                         }
-                        else if (strArray[i] == "[字母")
+                        else if (segments[i] == _codeFlag)
                         {
-                            if (list.Count == 0)
+                            if (combinations.Count == 0)
                             {
-                                for (int num8 = 0; num8 < this._Code.Length; num8++)
+                                for (int j = 0; j < this._Code.Length; j++)
                                 {
-                                    list.Add(this._Code[num8].ToString());
-                                    list2.Add(this._Code[num8].ToString());
+                                    combinations.Add(this._Code[j].ToString());
+                                    next.Add(this._Code[j].ToString());
                                 }
                             }
                             else
                             {
-                                for (int num9 = 0; num9 < this._Code.Length; num9++)
+                                for (int j = 0; j < this._Code.Length; j++)
                                 {
-                                    for (int num10 = 0; num10 < list.Count; num10++)
+                                    for (int k = 0; k < combinations.Count; k++)
                                     {
-                                        list2.Add(list[num10].ToString() + this._Code[num9].ToString());
+                                        next.Add(combinations[k] + this._Code[j].ToString());
                                     }
                                 }
                             }
                         }
-                        else if (list.Count == 0)
+                        else if (combinations.Count == 0)
                         {
-                            list.Add(strArray[i].Substring(1));
-                            list2.Add(strArray[i].Substring(1));
+                            combinations.Add(segments[i].Substring(1));
+                            next.Add(segments[i].Substring(1));
                         }
                         else
                         {
-                            for (int num11 = 0; num11 < list.Count; num11++)
+                            for (int j = 0; j < combinations.Count; j++)
                             {
-                                list2.Add(list[num11].ToString() + strArray[i].Substring(1));
+                                next.Add(combinations[j] + segments[i].Substring(1));
                             }
                         }
                         // The swap must follow every branch, otherwise the next segment would
                         // append to stale prefixes.
-                        list.Clear();
-                        list.AddRange(list2);
-                        list2.Clear();
+                        combinations.Clear();
+                        combinations.AddRange(next);
+                        next.Clear();
                     }
                 }
                 catch (Exception exception)
@@ -159,17 +157,17 @@ namespace WebMasterTool
                     GC.Collect();
                     return;
                 }
-                for (int j = 0; j < list.Count; j++)
+                for (int j = 0; j < combinations.Count; j++)
                 {
                     // The suffix is added only after all combinations are built, so it is never
                     // treated as a pattern segment.
-                    list[j] = list[j] + str7;
+                    combinations[j] = combinations[j] + suffix;
                 }
-                for (int k = 0; k < list.Count; k++)
+                for (int k = 0; k < combinations.Count; k++)
                 {
                     this.dataGridView3.Rows.Add();
-                    this.dataGridView3[0, k].Value = (int)(k + 1);
-                    this.dataGridView3[1, k].Value = list[k];
+                    this.dataGridView3[0, k].Value = k + 1;
+                    this.dataGridView3[1, k].Value = combinations[k];
                 }
             }
         }
@@ -183,7 +181,6 @@ namespace WebMasterTool
             }
             else
             {
-                this.RegGet = null;
                 this.RegGet = new System.Threading.Thread(new System.Threading.ThreadStart(this.GridGetReg));
                 this.RegGet.IsBackground = true;
                 this.RegGet.Start();
@@ -198,41 +195,40 @@ namespace WebMasterTool
         /// </summary>
         private void GridGetReg()
         {
-            string str = "";
-            int num = 0;
-            int num2 = 0;
-            // i only bounds the loop; num is the row actually used, and both start at 0 and go up
+            string status = "";
+            int row = 0;
+            // i only bounds the loop; row is the row actually used, and both start at 0 and go up
             // together.
-            for (int i = num2; i < this.dataGridView3.RowCount; i++)
+            for (int i = 0; i < this.dataGridView3.RowCount; i++)
             {
-                str = this.result.JudgeDomian(this.dataGridView3[1, num].Value.ToString());
+                status = this.result.JudgeDomian(this.dataGridView3[1, row].Value.ToString());
                 this.Invoke(new Action(() =>
                 {
-                    this.dataGridView3[2, num].Value = str;
-                    this.labelStatus.Text = "查询状态：共有总数：" + this.dataGridView3.RowCount.ToString() + " 已经执行了：" + (num + 1).ToString() + " 次查询";
+                    this.dataGridView3[2, row].Value = status;
+                    this.labelStatus.Text = "查询状态：共有总数：" + this.dataGridView3.RowCount.ToString() + " 已经执行了：" + (row + 1).ToString() + " 次查询";
                 }));
                 // Registration and expiry dates are looked up only when the status text is exactly
                 // "已经注册"; every other result is marked green and copied to listBoxUrl.
-                if (str == "已经注册")
+                if (status == "已经注册")
                 {
-                    string regDate = this.result.GetRegDate(this.dataGridView3[1, num].Value.ToString());
-                    string outDate = this.result.GetOutDate(this.dataGridView3[1, num].Value.ToString());
+                    string regDate = this.result.GetRegDate(this.dataGridView3[1, row].Value.ToString());
+                    string outDate = this.result.GetOutDate(this.dataGridView3[1, row].Value.ToString());
                     this.Invoke(new Action(() =>
                     {
-                        this.dataGridView3[3, num].Value = regDate;
-                        this.dataGridView3[4, num].Value = outDate;
+                        this.dataGridView3[3, row].Value = regDate;
+                        this.dataGridView3[4, row].Value = outDate;
                     }));
                 }
                 else
                 {
                     this.Invoke(new Action(() =>
                     {
-                        this.dataGridView3[2, num].Style.BackColor = System.Drawing.Color.Green;
-                        this.dataGridView3[2, num].Style.ForeColor = System.Drawing.Color.White;
-                        this.listBoxUrl.Items.Add(this.dataGridView3[1, num].Value.ToString());
+                        this.dataGridView3[2, row].Style.BackColor = System.Drawing.Color.Green;
+                        this.dataGridView3[2, row].Style.ForeColor = System.Drawing.Color.White;
+                        this.listBoxUrl.Items.Add(this.dataGridView3[1, row].Value.ToString());
                     }));
                 }
-                num++;
+                row++;
             }
             this.Invoke(new Action(() => this.uiBtnStartDomain.Enabled = true));
         }
@@ -274,7 +270,7 @@ namespace WebMasterTool
         private void uiMenuIcp_Click(object sender, EventArgs e)
         {
             this.panelFrameIcp.Location = new System.Drawing.Point(165, 118);
-            this.panelFrameIcp.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelFrameIcp.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
@@ -342,7 +338,7 @@ namespace WebMasterTool
         private void uiMenuWis_Click(object sender, EventArgs e)
         {
             this.panelWhois.Location = new System.Drawing.Point(165, 118);
-            this.panelWhois.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelWhois.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
@@ -365,7 +361,7 @@ namespace WebMasterTool
         private void uiMenuPing_Click(object sender, EventArgs e)
         {
             this.panelPing.Location = new System.Drawing.Point(165, 118);
-            this.panelPing.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelPing.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
@@ -404,7 +400,7 @@ namespace WebMasterTool
         private void uiMenuSafe_Click(object sender, EventArgs e)
         {
             this.panelSafe.Location = new System.Drawing.Point(165, 118);
-            this.panelSafe.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelSafe.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
@@ -501,7 +497,7 @@ namespace WebMasterTool
         private void uiMenuOther_Click(object sender, EventArgs e)
         {
             this.panelTool.Location = new System.Drawing.Point(165, 118);
-            this.panelTool.Size = new System.Drawing.Size(0x28f, 0x198);
+            this.panelTool.Size = new System.Drawing.Size(655, 408);
             this.panelSeo.Visible = false;
             this.panelContent2.Visible = false;
             this.panelPaiming.Visible = false;
