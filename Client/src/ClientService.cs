@@ -36,7 +36,7 @@ namespace Client
             Encoding encoding = System.Text.Encoding.GetEncoding("UTF-8");
             byte[] data = encoding.GetBytes(postData);
 
-            String result,error;
+            String result;
             try 
 			{
 				// 准备请求...
@@ -65,12 +65,10 @@ namespace Client
 				result = sr.ReadToEnd();
 				sr.Close();
 				response.Close();
-				error = String.Empty;
 				return result;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				error=ex.Message;
 				// Every failure, including a bad URL or an HTTP error status, becomes an empty
 				// string, so callers cannot tell an empty reply from a failed one.
 				return String.Empty;
@@ -86,8 +84,7 @@ namespace Client
         public String GetIp()
         {
         	// The reply is read as GBK; the other server calls decode as UTF-8.
-        	htmlcode=http.GetHtml("http://helper.stats-host.example/ip/","gbk");
-        	return htmlcode;
+        	return http.GetHtml("http://helper.stats-host.example/ip/","gbk");
         }
         public void StatNewUser()
         {
@@ -101,7 +98,7 @@ namespace Client
 			
 			// Only the URL posts encode their values; ip and province go into the form body as
 			// received.
-			String StatResult=PostData(JsonUrl,"catgory=new&date="+StatDate+"&ip="+ip+"&province="+province+"&key="+PostKey);
+			PostData(JsonUrl,"catgory=new&date="+StatDate+"&ip="+ip+"&province="+province+"&key="+PostKey);
         }
         public void StatActiveUser(String times)
         {
@@ -111,18 +108,17 @@ namespace Client
 			String ip=Datas[0];
 			String province=Datas.Length>1?Datas[1]:"";
 			
-			String StatResult=PostData(JsonUrl,"catgory=active&date="+StatDate+"&times="+times+"&ip="+ip+"&province="+province+"&key="+PostKey);
+			PostData(JsonUrl,"catgory=active&date="+StatDate+"&times="+times+"&ip="+ip+"&province="+province+"&key="+PostKey);
         }
         public void PostSeoUrl(String url)
         {
         	String JsonUrl="http://helper.stats-host.example/DomainInfo/index.php";       	
-			String StatResult=PostData(JsonUrl,"url="+WebUtility.UrlEncode(url)+"&key="+PostKey);
+			PostData(JsonUrl,"url="+WebUtility.UrlEncode(url)+"&key="+PostKey);
         }
         public void UEstat(String url)
         {
         	String JsonUrl="http://api.stats-host.example/DomainInfo/index.php";       	
-			String StatResult=PostData(JsonUrl,"url="+WebUtility.UrlEncode(url)+"&key="+PostKey);
+			PostData(JsonUrl,"url="+WebUtility.UrlEncode(url)+"&key="+PostKey);
         }
-        private string htmlcode;
     }
 }
