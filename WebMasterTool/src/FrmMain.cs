@@ -196,10 +196,7 @@ namespace WebMasterTool
         private void GridGetReg()
         {
             string status = "";
-            int row = 0;
-            // i only bounds the loop; row is the row actually used, and both start at 0 and go up
-            // together.
-            for (int i = 0; i < this.dataGridView3.RowCount; i++)
+            for (int row = 0; row < this.dataGridView3.RowCount; row++)
             {
                 status = this.result.JudgeDomian(this.dataGridView3[1, row].Value.ToString());
                 this.Invoke(new Action(() =>
@@ -228,7 +225,6 @@ namespace WebMasterTool
                         this.listBoxUrl.Items.Add(this.dataGridView3[1, row].Value.ToString());
                     }));
                 }
-                row++;
             }
             this.Invoke(new Action(() => this.uiBtnStartDomain.Enabled = true));
         }
